@@ -181,6 +181,15 @@ namespace SETUP44
 		}
 
 		/// <summary>
+		/// Reverse of set_trg_adr: the text is read in base 10 when dec_but is checked, else in
+		/// base 16.
+		/// </summary>
+		public UInt32 get_trg_adr( System.Windows.Forms.TextBox num_up_down, System.Windows.Forms.RadioButton dec_but )
+		{
+			return( Convert.ToUInt32( num_up_down.Text, ( dec_but.Checked == true )? 10: 16 ) );
+		}
+
+		/// <summary>
 		/// 1 when hex_but is checked, else 0.
 		/// </summary>
 		public int get_trg_adr_opt( System.Windows.Forms.RadioButton hex_but )
@@ -272,6 +281,104 @@ namespace SETUP44
 		}
 
 		/// <summary>
+		/// Writes one element for each name and value pair, under the names decode_xml reads.
+		/// </summary>
+		private void save_xml( XmlTextWriter xml_fp, params object[] el_pairs )
+		{
+			for( int loop_1 = 0; loop_1 < el_pairs.Length; loop_1 += 2 ){
+				xml_fp.WriteElementString( ( string )el_pairs[loop_1], Convert.ToString( el_pairs[loop_1 + 1] ) );
+			}
+		}
+
+		/// <summary>
+		/// The fields that get_AD12A_PANEL and get_AD16A_PANEL fill.
+		/// </summary>
+		private void save_AD( XmlTextWriter xml_fp, Byte brd_type, AD12A_DATA slv_dat )
+		{
+			save_xml( xml_fp, "Type", brd_type, "PolSts", slv_dat.pol_sel_sts, "PcSts", slv_dat.pc_set,
+				"DivSts", slv_dat.dinv_sts, "TrgSet", slv_dat.trg_sel_set, "SamSts", slv_dat.sam_sts,
+				"ModSel", slv_dat.mod_sel_sts, "DoClr", slv_dat.do_clr_sts, "Period", slv_dat.time_period,
+				"NumSam", slv_dat.number_sam, "TrgAdr", slv_dat.trg_addr_set, "TrgDat", slv_dat.trg_data_set,
+				"TrgMsk", slv_dat.trg_msk, "PolSel", slv_dat.pc_sel, "TrgSel", slv_dat.trg_sel,
+				"TrgDatOpt", slv_dat.trg_data_opt, "TrgAdrOpt", slv_dat.trg_adr_opt, "SLVSA", slv_dat.slv_sa );
+		}
+
+		public void save_AD12A( XmlTextWriter xml_fp )
+		{
+			AD12A_DATA slv_dat = new AD12A_DATA();
+			get_AD12A_PANEL( slv_dat );
+			save_AD( xml_fp, kENUM_43_BRD_AD12CH, slv_dat );
+		}
+
+		public void save_AD16A( XmlTextWriter xml_fp )
+		{
+			AD12A_DATA slv_dat = new AD12A_DATA();
+			get_AD16A_PANEL( slv_dat );
+			save_AD( xml_fp, kENUM_43_BRD_AD16CH, slv_dat );
+		}
+
+		public void save_AD16B( XmlTextWriter xml_fp )
+		{
+			AD12A_DATA slv_dat = new AD12A_DATA();
+			get_AD16B_PANEL( slv_dat );
+			save_xml( xml_fp, "Type", kENUM_43_BRD_AD16CH_B, "PolSts", slv_dat.pol_sel_sts, "PcSts", slv_dat.pc_set,
+				"TrgSet", slv_dat.trg_sel_set, "SamSts", slv_dat.sam_sts, "ModSel", slv_dat.mod_sel_sts,
+				"DoClr", slv_dat.do_clr_sts, "Period", slv_dat.time_period, "NumSam", slv_dat.number_sam,
+				"TrgAdr", slv_dat.trg_addr_set, "TrgDat", slv_dat.trg_data_set, "PolSel", slv_dat.pc_sel,
+				"TrgSel", slv_dat.trg_sel, "TrgDatOpt", slv_dat.trg_data_opt, "TrgAdrOpt", slv_dat.trg_adr_opt,
+				"HWTrg", slv_dat.Htrg, "SelPar", slv_dat.sel_par, "SLVSA", slv_dat.slv_sa );
+		}
+
+		public void save_DA16A( XmlTextWriter xml_fp )
+		{
+			AD12A_DATA slv_dat = new AD12A_DATA();
+			get_DA16A_PANEL( slv_dat );
+			save_xml( xml_fp, "Type", kENUM_43_BRD_DA12CH, "PolSts", slv_dat.pol_sel_sts, "DivSts", slv_dat.dinv_sts,
+				"SamSts", slv_dat.sam_sts, "ModSel", slv_dat.mod_sel_sts, "SLVSA", slv_dat.slv_sa );
+		}
+
+		public void save_DA16B( XmlTextWriter xml_fp )
+		{
+			AD12A_DATA slv_dat = new AD12A_DATA();
+			get_DA16B_PANEL( slv_dat );
+			save_xml( xml_fp, "Type", kENUM_43_BRD_DA12CH_B, "PolSts", slv_dat.pol_sel_sts, "DivSts", slv_dat.dinv_sts,
+				"TrgSet", slv_dat.trg_sel_set, "SLVSA", slv_dat.slv_sa );
+		}
+
+		public void save_IO32A( XmlTextWriter xml_fp )
+		{
+			AD12A_DATA slv_dat = new AD12A_DATA();
+			get_IO32A_PANEL( slv_dat );
+			save_xml( xml_fp, "Type", kENUM_43_BRD_I032IO, "PolSts", slv_dat.pol_sel_sts, "PcSts", slv_dat.pc_set,
+				"DivSts", slv_dat.dinv_sts, "FilInt", slv_dat.filter_int, "FilDeg", slv_dat.filter_deg,
+				"DoClr", slv_dat.do_clr_sts, "SLVSA", slv_dat.slv_sa );
+		}
+
+		/// <summary>
+		/// Reads every element under the root into one record and shows it on the panel of
+		/// dsp_brd_type. Errors are logged, and the panel stays as it was.
+		/// </summary>
+		public void load_file( string input_filename )
+		{
+			XmlDocument xml_doc = new XmlDocument();
+			AD12A_DATA slv_dat = new AD12A_DATA();
+
+			try
+			{
+				xml_doc.Load( input_filename );
+				foreach( XmlNode xml_node in xml_doc.DocumentElement.ChildNodes ){
+					decode_xml( xml_node.Name, xml_node.InnerText, slv_dat );
+				}
+				set_brd_PANEL( slv_dat );
+
+				add_log( "Load complete\n" );
+			}
+			catch( Exception exception_file_pass ){
+				add_log( exception_file_pass.ToString() + "\n" );
+			}
+		}
+
+		/// <summary>
 		/// Names are compared case-sensitively, and unknown names are ignored. Convert.ToUInt16
 		/// throws on non-numeric text or values above 65535.
 		/// </summary>
@@ -307,7 +414,7 @@ namespace SETUP44
 				slv_dat_ptr.number_sam = ( UInt32 )Convert.ToUInt32( el_text );
 			}
 			else if( string.Compare( "TrgAdr", el_name ) == 0 ){
-				slv_dat_ptr.trg_addr_set = ( Byte )Convert.ToUInt16( el_text );
+				slv_dat_ptr.trg_addr_set = Convert.ToUInt16( el_text );
 			}
 			else if( string.Compare( "TrgDat", el_name ) == 0 ){
 				slv_dat_ptr.trg_data_set = ( Byte )Convert.ToUInt16( el_text );

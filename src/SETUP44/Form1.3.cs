@@ -93,6 +93,40 @@ namespace SETUP44
         }
         #endregion
 
+        const byte kENUM_43_BRD_AD12CH = 0;
+        const byte kENUM_43_BRD_AD16CH = 1;
+        const byte kENUM_43_BRD_AD16CH_B = 2;
+        const byte kENUM_43_BRD_DA12CH = 3;
+        const byte kENUM_43_BRD_DA12CH_B = 4;
+        const byte kENUM_43_BRD_I032IO = 5;
+        const byte kENUM_43_BRD_UNKNOW = 6;
+
+        private Label[] dio_label;
+        private byte[] mail_mem;
+        private byte[] mail_buf0;
+        private byte[] slv_sa;
+        private byte[] slv_type;
+        private SLAVE_TMP[] slv_data;
+        private int[] has_slv;
+        private app_rfst_del app_rfst_del_ptr;
+        private read_mail_del read_mail_del_ptr;
+        private send_mail_del send_mail_del_ptr;
+        private net_conn_del net_conn_del_ptr;
+        private net_discon_del net_discon_del_ptr;
+        private uint final_station;
+        private uint own_rng;
+        private uint sel_SA_NO;
+        private uint baud_rate;
+        private CUB_43_CTRL mky_43_ctrl_obj;
+        private int key_input;
+        private int mky_state;
+        private int slv_find;
+        private ulong MFR_reg;
+        private byte dsp_brd_type;
+        private byte sel_sa_no;
+        private ushort ioset;
+        private ushort io_swap;
+
         delegate void app_rfst_del();
         /// <summary>
         /// Bit 1 (0x02) of mky_state is the run flag. The result is 1 or 0, never another value.
@@ -271,6 +305,7 @@ namespace SETUP44
                 slv_type[loc] = 6;
             }
             slv_find = 0;
+            set_slv_sel_com();
 
             tabControl1.TabPages.Clear();
             tabControl1.TabPages.Add(tabPage7);
@@ -924,6 +959,219 @@ namespace SETUP44
             {
                 base.Dispose(disposing);
             }
+        }
+
+        /// <summary>
+        /// Reads the network state into mky_state; 1 when it changed, else 0.
+        /// </summary>
+        private int chk_mky43_state()
+        {
+            int sts = mky_43_ctrl_obj.get_net_sts();
+            if (sts == mky_state)
+            {
+                return 0;
+            }
+            mky_state = sts;
+            return 1;
+        }
+        /// <summary>
+        /// Reads the member register; when it differs from MFR_reg, keeps it and returns 1.
+        /// </summary>
+        private int updt_MFR()
+        {
+            ulong mfr = mky_43_ctrl_obj.get_mfr();
+            if (mfr == MFR_reg)
+            {
+                return 0;
+            }
+            MFR_reg = mfr;
+            return 1;
+        }
+        /// <summary>
+        /// Rebuilds the slave tables from MFR_reg: every member up to final_station but our own
+        /// station is asked its board type. No answer, or an unknown one, lists it as UNKNOW.
+        /// </summary>
+        private unsafe void updt_mber_strt_case()
+        {
+            slv_find = 0;
+            for (uint sa = 0; sa <= final_station; sa++)
+            {
+                if (((MFR_reg >> (int)sa) & 1) == 0 || sa == sel_SA_NO)
+                {
+                    continue;
+                }
+                uint type = 0xFF;
+                if (sts_mail((byte)sa) != 0)
+                {
+                    fixed (byte* rcv = mail_buf0)
+                    {
+                        type = mail_res_dec(rcv);
+                    }
+                }
+                slv_sa[slv_find] = (byte)sa;
+                slv_type[slv_find] = (type == 0xFF) ? kENUM_43_BRD_UNKNOW : (byte)type;
+                slv_find++;
+            }
+        }
+        /// <summary>
+        /// Sends the status query to station sa; the reply lands in mail_buf0. Returns the reply's
+        /// length, 0 when the mail failed.
+        /// </summary>
+        private unsafe int sts_mail(byte sa)
+        {
+            fixed (byte* snd = mail_mem)
+            {
+                sts_get_by_mail(snd);
+            }
+            if (mky_43_ctrl_obj.snd_mail(sa, mail_mem, 8) == 0)
+            {
+                return 0;
+            }
+            return mky_43_ctrl_obj.rcv_mail(mail_buf0);
+        }
+        /// <summary>
+        /// Shows the kept settings of the selected station, else its status block read by mail.
+        /// </summary>
+        private unsafe void mail_read()
+        {
+            if (has_slv[sel_sa_no] != 0)
+            {
+                set_brd_PANEL(slv_data[sel_sa_no]);
+            }
+            else if (sts_mail(sel_sa_no) == 0)
+            {
+                add_log("Read SA=" + sel_sa_no + " failed\n");
+                return;
+            }
+            else
+            {
+                fixed (byte* rcv = mail_buf0)
+                {
+                    switch (dsp_brd_type)
+                    {
+                        case kENUM_43_BRD_AD12CH:
+                            set_AD12A_PANEL(rcv);
+                            break;
+                        case kENUM_43_BRD_AD16CH:
+                            set_AD16A_PANEL(rcv);
+                            break;
+                        case kENUM_43_BRD_AD16CH_B:
+                            set_AD16B_PANEL(rcv);
+                            break;
+                        case kENUM_43_BRD_DA12CH:
+                            set_DA16A_PANEL(rcv);
+                            break;
+                        case kENUM_43_BRD_DA12CH_B:
+                            set_DA16B_PANEL(rcv);
+                            break;
+                        case kENUM_43_BRD_I032IO:
+                            set_IO32A_PANEL(rcv);
+                            break;
+                    }
+                }
+            }
+            button3.Enabled = true;
+        }
+        /// <summary>
+        /// Writes the shown panel into the board's current status block and mails it back.
+        /// </summary>
+        private unsafe void mail_send()
+        {
+            int ret = 0;
+            if (sts_mail(sel_sa_no) != 0)
+            {
+                Array.Copy(mail_buf0, mail_mem, 24);
+                fixed (byte* snd = mail_mem)
+                {
+                    switch (dsp_brd_type)
+                    {
+                        case kENUM_43_BRD_AD12CH:
+                            snd_AD12A_pkt(snd);
+                            break;
+                        case kENUM_43_BRD_AD16CH:
+                            snd_AD16A_pkt(snd);
+                            break;
+                        case kENUM_43_BRD_AD16CH_B:
+                            snd_AD16B_pkt(snd);
+                            break;
+                        case kENUM_43_BRD_DA12CH:
+                            snd_DA16A_pkt(snd);
+                            break;
+                        case kENUM_43_BRD_DA12CH_B:
+                            snd_DA16B_pkt(snd);
+                            break;
+                        case kENUM_43_BRD_I032IO:
+                            snd_IO32A_pkt(snd);
+                            break;
+                    }
+                }
+                ret = mky_43_ctrl_obj.snd_mail(sel_sa_no, mail_mem, 24);
+            }
+            add_log("Write SA=" + sel_sa_no + ((ret != 0) ? " complete\n" : " failed\n"));
+        }
+        /// <summary>
+        /// Keeps the shown board's panel in slv_data, so that coming back to it shows the edits.
+        /// </summary>
+        private void save_old_setting()
+        {
+            if (tabControl1.TabPages.Contains(tabPage7))
+            {
+                return;
+            }
+            slv_data[sel_sa_no] = new SLAVE_TMP();
+            switch (dsp_brd_type)
+            {
+                case kENUM_43_BRD_AD12CH:
+                    get_AD12A_PANEL(slv_data[sel_sa_no]);
+                    break;
+                case kENUM_43_BRD_AD16CH:
+                    get_AD16A_PANEL(slv_data[sel_sa_no]);
+                    break;
+                case kENUM_43_BRD_AD16CH_B:
+                    get_AD16B_PANEL(slv_data[sel_sa_no]);
+                    break;
+                case kENUM_43_BRD_DA12CH:
+                    get_DA16A_PANEL(slv_data[sel_sa_no]);
+                    break;
+                case kENUM_43_BRD_DA12CH_B:
+                    get_DA16B_PANEL(slv_data[sel_sa_no]);
+                    break;
+                case kENUM_43_BRD_I032IO:
+                    get_IO32A_PANEL(slv_data[sel_sa_no]);
+                    break;
+            }
+            has_slv[sel_sa_no] = 1;
+        }
+        /// <summary>
+        /// Shows a settings record on the panel of dsp_brd_type.
+        /// </summary>
+        private void set_brd_PANEL(AD12A_DATA slv_dat_ptr)
+        {
+            switch (dsp_brd_type)
+            {
+                case kENUM_43_BRD_AD12CH:
+                    set_AD12A_PANEL(slv_dat_ptr);
+                    break;
+                case kENUM_43_BRD_AD16CH:
+                    set_AD16A_PANEL(slv_dat_ptr);
+                    break;
+                case kENUM_43_BRD_AD16CH_B:
+                    set_AD16B_PANEL(slv_dat_ptr);
+                    break;
+                case kENUM_43_BRD_DA12CH:
+                    set_DA16A_PANEL(slv_dat_ptr);
+                    break;
+                case kENUM_43_BRD_DA12CH_B:
+                    set_DA16B_PANEL(slv_dat_ptr);
+                    break;
+                case kENUM_43_BRD_I032IO:
+                    set_IO32A_PANEL(slv_dat_ptr);
+                    break;
+            }
+        }
+        private void add_log(string str)
+        {
+            richTextBox1.AppendText(str);
         }
     }
 }

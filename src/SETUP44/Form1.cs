@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using current;
 
 namespace SETUP44
 {
@@ -508,6 +507,57 @@ namespace SETUP44
                 set_do_clr_sts(0, checkBox49, checkBox48);
 
         }
+        /// <summary>
+        /// Same bit map as set_AD12A_PANEL for polarity, inversion, mode and output clear.
+        /// </summary>
+        public unsafe void set_DA16A_PANEL(byte* mail_buffer)
+        {
+            if ((*(mail_buffer + 1 * 12) & 0x01) != 0)
+                set_pol_sel_sts(1, checkBox62, checkBox57);
+            else
+                set_pol_sel_sts(0, checkBox62, checkBox57);
+
+            if (((*(mail_buffer + 1 * 12) >> 2) & 0x01) != 0)
+                set_dinv_sts(1, checkBox35, checkBox38);
+            else
+                set_dinv_sts(0, checkBox35, checkBox38);
+
+            if (((*(mail_buffer + 1 * 12) >> 5) & 0x01) != 0)
+            {
+                set_mod_sel_sts(1, checkBox25, checkBox24, groupBox15);
+                if ((*(mail_buffer + 1 * 11) & 0x003f) != sel_SA_NO)
+                {
+                    groupBox15.Enabled = false;
+                    button4.Enabled = false;
+                }
+                else
+                    button4.Enabled = true;
+            }
+            else
+            {
+                set_mod_sel_sts(0, checkBox25, checkBox24, groupBox15);
+                button4.Enabled = false;
+            }
+
+            if ((*(mail_buffer + 1 * 13) & 0x01) != 0)
+                set_do_clr_sts(1, checkBox56, checkBox39);
+            else
+                set_do_clr_sts(0, checkBox56, checkBox39);
+        }
+        /// <summary>
+        /// Byte 12 bits 0-1 are IOS0/IOS1 and bit 2 IOSWAP, byte 13 the filter code (1, 2, 4, 8
+        /// or 10) and bytes 14-15 the filter count, low byte first.
+        /// </summary>
+        public unsafe void set_IO32A_PANEL(byte* mail_buffer)
+        {
+            ioset = (ushort)(*(mail_buffer + 1 * 12) & 0x03);
+            io_swap = (ushort)((*(mail_buffer + 1 * 12) >> 2) & 0x01);
+            IO32_A_io_set(ioset, io_swap);
+            comboBox8.SelectedIndex = Array.IndexOf(new byte[] { 1, 2, 4, 8, 10 }, *(mail_buffer + 1 * 13));
+            numericUpDown3.Value = *(mail_buffer + 1 * 14) | (*(mail_buffer + 1 * 15) << 8);
+            ComboBox8_SelectionChangeCommitted(comboBox8, EventArgs.Empty);
+            button4.Enabled = true;
+        }
         //----------------------------
         // ***** pictbox( 1 / 34 ) *****
         //----------------------------
@@ -652,6 +702,92 @@ namespace SETUP44
             slv_dat_ptr.do_clr_sts = (byte)(slv_dat_ptr.filter_deg&0x01);
             slv_dat_ptr.slv_sa = sel_sa_no;
 
+        }
+
+        //----------------------------
+        // ***** get_…_PANEL の逆 *****
+        //----------------------------
+        public void set_AD12A_PANEL(AD12A_DATA slv_dat_ptr)
+        {
+            set_pol_sel_sts(slv_dat_ptr.pol_sel_sts, checkBox7, checkBox8);
+            set_pc_set(slv_dat_ptr.pc_set, radioButton5, radioButton6);
+            set_dinv_sts(slv_dat_ptr.dinv_sts, checkBox3, checkBox4);
+            set_trg_sel_set(slv_dat_ptr.trg_sel_set, radioButton7, radioButton8);
+            set_sam_sts(slv_dat_ptr.sam_sts, checkBox9, checkBox10, checkBox36, checkBox34);
+            set_mod_sel_sts(slv_dat_ptr.mod_sel_sts, checkBox1, checkBox2, groupBox10);
+            set_do_clr_sts(slv_dat_ptr.do_clr_sts, checkBox5, checkBox6);
+
+            set_time_period(numericUpDown7, slv_dat_ptr.time_period);
+            set_nuber_sam(comboBox4, slv_dat_ptr.number_sam);
+
+            set_trg_addr_set((byte)slv_dat_ptr.trg_adr_opt, radioButton3, radioButton4);
+            set_trg_adr(textBox2, radioButton3, slv_dat_ptr.trg_addr_set);
+            set_trg_data_set((byte)slv_dat_ptr.trg_data_opt, radioButton1, radioButton2);
+            set_trg_adr(textBox1, radioButton1, slv_dat_ptr.trg_data_set);
+            set_trg_adr(comboBox7, slv_dat_ptr.trg_msk);
+        }
+        public void set_AD16A_PANEL(AD12A_DATA slv_dat_ptr)
+        {
+            set_pol_sel_sts(slv_dat_ptr.pol_sel_sts, checkBox46, checkBox17);
+            set_pc_set(slv_dat_ptr.pc_set, radioButton11, radioButton12);
+            set_dinv_sts(slv_dat_ptr.dinv_sts, checkBox14, checkBox13);
+            set_trg_sel_set(slv_dat_ptr.trg_sel_set, radioButton9, radioButton10);
+            set_sam_sts(slv_dat_ptr.sam_sts, checkBox20, checkBox21, checkBox18, checkBox19);
+            set_mod_sel_sts(slv_dat_ptr.mod_sel_sts, checkBox12, checkBox11, groupBox11);
+            set_do_clr_sts(slv_dat_ptr.do_clr_sts, checkBox16, checkBox15);
+
+            set_time_period(numericUpDown1, slv_dat_ptr.time_period);
+            set_nuber_sam(comboBox1, slv_dat_ptr.number_sam);
+
+            set_trg_addr_set((byte)slv_dat_ptr.trg_adr_opt, radioButton15, radioButton16);
+            set_trg_adr(textBox4, radioButton15, slv_dat_ptr.trg_addr_set);
+            set_trg_data_set((byte)slv_dat_ptr.trg_data_opt, radioButton13, radioButton14);
+            set_trg_adr(textBox3, radioButton13, slv_dat_ptr.trg_data_set);
+            set_trg_adr(comboBox2, slv_dat_ptr.trg_msk);
+        }
+        public void set_AD16B_PANEL(AD12A_DATA slv_dat_ptr)
+        {
+            set_pol_sel_sts(slv_dat_ptr.pol_sel_sts, checkBox33, checkBox28);
+            set_pc_set(slv_dat_ptr.pc_set, radioButton19, radioButton20);
+            set_trg_sel_set(slv_dat_ptr.trg_sel_set, radioButton17, radioButton18);
+            set_sam_sts(slv_dat_ptr.sam_sts, checkBox31, checkBox32, checkBox29, checkBox30);
+            set_mod_sel_sts(slv_dat_ptr.mod_sel_sts, checkBox23, checkBox22, groupBox12);
+            set_do_clr_sts(slv_dat_ptr.do_clr_sts, checkBox27, checkBox26);
+
+            set_time_period(numericUpDown2, slv_dat_ptr.time_period);
+            set_nuber_sam(comboBox6, slv_dat_ptr.number_sam);
+
+            set_trg_addr_set((byte)slv_dat_ptr.trg_adr_opt, radioButton23, radioButton24);
+            set_trg_adr(textBox6, radioButton23, slv_dat_ptr.trg_addr_set);
+            set_trg_data_set((byte)slv_dat_ptr.trg_data_opt, radioButton21, radioButton22);
+            set_trg_adr(textBox5, radioButton21, slv_dat_ptr.trg_data_set);
+            set_pol_sel_sts(slv_dat_ptr.Htrg, checkBox48, checkBox49);
+            set_pol_sel_sts(slv_dat_ptr.sel_par, checkBox54, checkBox55);
+        }
+        public void set_DA16A_PANEL(AD12A_DATA slv_dat_ptr)
+        {
+            set_pol_sel_sts(slv_dat_ptr.pol_sel_sts, checkBox62, checkBox57);
+            set_dinv_sts(slv_dat_ptr.dinv_sts, checkBox35, checkBox38);
+            set_do_clr_sts(slv_dat_ptr.sam_sts, checkBox56, checkBox39);
+            set_mod_sel_sts(slv_dat_ptr.mod_sel_sts, checkBox25, checkBox24, groupBox15);
+        }
+        public void set_DA16B_PANEL(AD12A_DATA slv_dat_ptr)
+        {
+            set_pol_sel_sts(slv_dat_ptr.pol_sel_sts, checkBox44, checkBox43);
+            set_dinv_sts(slv_dat_ptr.dinv_sts, checkBox40, checkBox37);
+            set_dinv_sts(slv_dat_ptr.trg_sel_set, checkBox58, checkBox45);
+        }
+        /// <summary>
+        /// Puts the record back into the status bytes that set_IO32A_PANEL(byte*) reads.
+        /// </summary>
+        public unsafe void set_IO32A_PANEL(AD12A_DATA slv_dat_ptr)
+        {
+            byte* mail_buffer = stackalloc byte[16];
+            *(mail_buffer + 1 * 12) = (byte)(slv_dat_ptr.pol_sel_sts | (slv_dat_ptr.pc_set << 1) | (slv_dat_ptr.dinv_sts << 2));
+            *(mail_buffer + 1 * 13) = slv_dat_ptr.filter_deg;
+            *(mail_buffer + 1 * 14) = (byte)slv_dat_ptr.filter_int;
+            *(mail_buffer + 1 * 15) = (byte)(slv_dat_ptr.filter_int >> 8);
+            set_IO32A_PANEL(mail_buffer);
         }
 
         //**********************************************************
