@@ -1,9 +1,9 @@
-// STAND-IN: this file replaces the driver of the CUB-43 interface board and the slave boards on
-// its network, which these machines lack. It keeps the board's state in memory and simulates the
-// slaves listed in a text file: the path in the environment variable CUB43_SLAVES, else
-// slaves.txt beside the program. One slave a line: <station address> <board name> <hex bytes...>.
-// The name fills bytes 0-4 of the slave's 24-byte status block, the hex bytes fill it from byte
-// 11 on, the rest is 0. '#' starts a comment.
+// STAND-IN: this file replaces the driver of the interface board that CUB_43_CTRL drives and the
+// slave boards on its network, which these machines lack. It keeps the board's state in memory
+// and simulates the slaves listed in a text file: the path in the environment variable
+// CUB43_SLAVES, else slaves.txt beside the program. One slave a line: <station address> <board
+// name> <hex bytes...>. The name fills bytes 0-4 of the slave's 24-byte status block, the hex
+// bytes fill it from byte 11 on, the rest is 0. '#' starts a comment.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -22,7 +22,6 @@ namespace SETUP44
     {
         const int kSTART = 0x01;
         const int kRUN = 0x02;
-        const string kSTS_QUERY = "CUnet ?\r";
 
         private readonly Dictionary<byte, byte[]> slaves = new Dictionary<byte, byte[]>();
         private bool hndl;
@@ -97,15 +96,16 @@ namespace SETUP44
         }
 
         /// <summary>
-        /// The status query queues a copy of the slave's block; a 24-byte mail that starts with the
-        /// slave's name writes bytes 13 to 23 into it.
+        /// The status query, the 8-byte mail that sts_get_by_mail writes, queues a copy of the
+        /// slave's block; a 24-byte mail that starts with the slave's name writes bytes 13 to 23
+        /// into it.
         /// </summary>
         public int snd_mail(byte sa, byte[] buf, int len)
         {
             byte[] blk;
             if ((get_net_sts() & kRUN) == 0 || !slaves.TryGetValue(sa, out blk))
                 return 0;
-            if (Encoding.ASCII.GetString(buf, 0, len) == kSTS_QUERY)
+            if (len == 8)
                 reply = (byte[])blk.Clone();
             else if (len == 24 && Encoding.ASCII.GetString(buf, 0, 5) == Encoding.ASCII.GetString(blk, 0, 5))
                 Array.Copy(buf, 13, blk, 13, 11);
