@@ -16,5 +16,10 @@ namespace SETUP44
     /// </summary>
     public class SLAVE_TMP : AD12A_DATA
     {
+        /// <summary>
+        /// Write (button4) as the board's block last set it; the block opens the page's settings
+        /// group exactly where it opens Write.
+        /// </summary>
+        public bool write_en;
     }
 }

@@ -1037,6 +1037,11 @@ namespace SETUP44
             if (has_slv[sel_sa_no] != 0)
             {
                 set_brd_PANEL(slv_data[sel_sa_no]);
+                button4.Enabled = slv_data[sel_sa_no].write_en;
+                if (dsp_brd_type <= kENUM_43_BRD_DA12CH)
+                {
+                    new GroupBox[] { groupBox10, groupBox11, groupBox12, groupBox15 }[dsp_brd_type].Enabled = button4.Enabled;
+                }
             }
             else if (sts_mail(sel_sa_no) == 0)
             {
@@ -1140,6 +1145,7 @@ namespace SETUP44
                     get_IO32A_PANEL(slv_data[sel_sa_no]);
                     break;
             }
+            slv_data[sel_sa_no].write_en = button4.Enabled;
             has_slv[sel_sa_no] = 1;
         }
         /// <summary>

@@ -44,6 +44,11 @@ namespace SETUP44.Tests
                 w.Choose(5);
                 Assert.False(w.Get<Button>("button4").Enabled);
                 Assert.False(w.Get<GroupBox>("groupBox15").Enabled);
+                w.Choose(4);
+                Assert.True(w.Get<Button>("button4").Enabled);
+                w.Choose(5);
+                Assert.False(w.Get<Button>("button4").Enabled);
+                Assert.False(w.Get<GroupBox>("groupBox15").Enabled);
             }
         }
 
