@@ -50,14 +50,21 @@ namespace SETUP44
         #region "AD-CMD[[CS15～CS14]]１６進選択"
         /// <summary>
         /// The text is read as hexadecimal and rewritten in decimal, e.g. "1F" becomes "31". Empty,
-        /// non-hex or over-long text throws from Convert.ToUInt32, and nothing here catches it.
+        /// non-hex or over-long text cannot be read and is left as it is.
         /// </summary>
         private void RadioButton1_CheckedChanged(object sender, EventArgs e)
         {
             if (radioButton1.Checked)
             {
-                uint num = Convert.ToUInt32(textBox1.Text, 16);
-                textBox1.Text = num.ToString();
+                try
+                {
+                    uint num = Convert.ToUInt32(textBox1.Text, 16);
+                    textBox1.Text = num.ToString();
+                }
+                catch (Exception)
+                {
+                    // Text that is not hexadecimal is left as it is.
+                }
                 label90.Visible = false;
             }
         }
@@ -667,15 +674,22 @@ namespace SETUP44
         }
         #region "DA-SAMPLING₋CMD[CS31～CS30]１６進選択"
         /// <summary>
-        /// Same hex-to-decimal rewrite as RadioButton1, applied to textBox2. Invalid text throws in
+        /// Same hex-to-decimal rewrite as RadioButton1, applied to textBox2. Invalid text is left in
         /// the same way.
         /// </summary>
         private void RadioButton3_CheckedChanged(object sender, EventArgs e)
         {
             if (radioButton3.Checked)
             {
-                uint num = Convert.ToUInt32(textBox2.Text, 16);
-                textBox2.Text = num.ToString();
+                try
+                {
+                    uint num = Convert.ToUInt32(textBox2.Text, 16);
+                    textBox2.Text = num.ToString();
+                }
+                catch (Exception)
+                {
+                    // Text that is not hexadecimal is left as it is.
+                }
                 label92.Visible = false;
             }
         }
@@ -697,8 +711,15 @@ namespace SETUP44
             {
                 label141.Visible = false;
 
-                uint num = Convert.ToUInt32(textBox3.Text, 16);
-                textBox3.Text = num.ToString();
+                try
+                {
+                    uint num = Convert.ToUInt32(textBox3.Text, 16);
+                    textBox3.Text = num.ToString();
+                }
+                catch (Exception)
+                {
+                    // Text that is not hexadecimal is left as it is.
+                }
             }
         }
         #endregion
@@ -709,8 +730,15 @@ namespace SETUP44
             {
                 label142.Visible = false;
 
-                uint num = Convert.ToUInt32(textBox4.Text, 16);
-                textBox4.Text = num.ToString();
+                try
+                {
+                    uint num = Convert.ToUInt32(textBox4.Text, 16);
+                    textBox4.Text = num.ToString();
+                }
+                catch (Exception)
+                {
+                    // Text that is not hexadecimal is left as it is.
+                }
             }
         }
         #endregion
@@ -721,8 +749,15 @@ namespace SETUP44
             {
                 label143.Visible = false;
 
-                uint num = Convert.ToUInt32(textBox5.Text, 16);
-                textBox5.Text = num.ToString();
+                try
+                {
+                    uint num = Convert.ToUInt32(textBox5.Text, 16);
+                    textBox5.Text = num.ToString();
+                }
+                catch (Exception)
+                {
+                    // Text that is not hexadecimal is left as it is.
+                }
             }
         }
         #endregion
@@ -735,8 +770,15 @@ namespace SETUP44
                 label144.Visible = false;
 
                 uint SA;
-                SA = Convert.ToUInt32(textBox6.Text, 16);
-                textBox6.Text = SA.ToString();
+                try
+                {
+                    SA = Convert.ToUInt32(textBox6.Text, 16);
+                    textBox6.Text = SA.ToString();
+                }
+                catch (Exception)
+                {
+                    // Text that is not hexadecimal is left as it is.
+                }
             }
         }
 
@@ -1078,7 +1120,8 @@ namespace SETUP44
             button3.Enabled = true;
         }
         /// <summary>
-        /// Writes the shown panel into the board's current status block and mails it back.
+        /// Writes the shown panel into the board's current status block and mails it back. A panel
+        /// whose text cannot be read is logged and not sent.
         /// </summary>
         private unsafe void mail_send()
         {
@@ -1086,36 +1129,44 @@ namespace SETUP44
             if (sts_mail(sel_sa_no) != 0)
             {
                 Array.Copy(mail_buf0, mail_mem, 24);
-                fixed (byte* snd = mail_mem)
+                try
                 {
-                    switch (dsp_brd_type)
+                    fixed (byte* snd = mail_mem)
                     {
-                        case kENUM_43_BRD_AD12CH:
-                            snd_AD12A_pkt(snd);
-                            break;
-                        case kENUM_43_BRD_AD16CH:
-                            snd_AD16A_pkt(snd);
-                            break;
-                        case kENUM_43_BRD_AD16CH_B:
-                            snd_AD16B_pkt(snd);
-                            break;
-                        case kENUM_43_BRD_DA12CH:
-                            snd_DA16A_pkt(snd);
-                            break;
-                        case kENUM_43_BRD_DA12CH_B:
-                            snd_DA16B_pkt(snd);
-                            break;
-                        case kENUM_43_BRD_I032IO:
-                            snd_IO32A_pkt(snd);
-                            break;
+                        switch (dsp_brd_type)
+                        {
+                            case kENUM_43_BRD_AD12CH:
+                                snd_AD12A_pkt(snd);
+                                break;
+                            case kENUM_43_BRD_AD16CH:
+                                snd_AD16A_pkt(snd);
+                                break;
+                            case kENUM_43_BRD_AD16CH_B:
+                                snd_AD16B_pkt(snd);
+                                break;
+                            case kENUM_43_BRD_DA12CH:
+                                snd_DA16A_pkt(snd);
+                                break;
+                            case kENUM_43_BRD_DA12CH_B:
+                                snd_DA16B_pkt(snd);
+                                break;
+                            case kENUM_43_BRD_I032IO:
+                                snd_IO32A_pkt(snd);
+                                break;
+                        }
                     }
+                    ret = mky_43_ctrl_obj.snd_mail(sel_sa_no, mail_mem, 24);
                 }
-                ret = mky_43_ctrl_obj.snd_mail(sel_sa_no, mail_mem, 24);
+                catch (Exception exception_pkt)
+                {
+                    add_log(exception_pkt.ToString() + "\n");
+                }
             }
             add_log("Write SA=" + sel_sa_no + ((ret != 0) ? " complete\n" : " failed\n"));
         }
         /// <summary>
-        /// Keeps the shown board's panel in slv_data, so that coming back to it shows the edits.
+        /// Keeps the shown board's panel in slv_data, so that coming back to it shows the edits. A
+        /// panel whose text cannot be read is logged and not kept.
         /// </summary>
         private void save_old_setting()
         {
@@ -1124,26 +1175,35 @@ namespace SETUP44
                 return;
             }
             slv_data[sel_sa_no] = new SLAVE_TMP();
-            switch (dsp_brd_type)
+            try
             {
-                case kENUM_43_BRD_AD12CH:
-                    get_AD12A_PANEL(slv_data[sel_sa_no]);
-                    break;
-                case kENUM_43_BRD_AD16CH:
-                    get_AD16A_PANEL(slv_data[sel_sa_no]);
-                    break;
-                case kENUM_43_BRD_AD16CH_B:
-                    get_AD16B_PANEL(slv_data[sel_sa_no]);
-                    break;
-                case kENUM_43_BRD_DA12CH:
-                    get_DA16A_PANEL(slv_data[sel_sa_no]);
-                    break;
-                case kENUM_43_BRD_DA12CH_B:
-                    get_DA16B_PANEL(slv_data[sel_sa_no]);
-                    break;
-                case kENUM_43_BRD_I032IO:
-                    get_IO32A_PANEL(slv_data[sel_sa_no]);
-                    break;
+                switch (dsp_brd_type)
+                {
+                    case kENUM_43_BRD_AD12CH:
+                        get_AD12A_PANEL(slv_data[sel_sa_no]);
+                        break;
+                    case kENUM_43_BRD_AD16CH:
+                        get_AD16A_PANEL(slv_data[sel_sa_no]);
+                        break;
+                    case kENUM_43_BRD_AD16CH_B:
+                        get_AD16B_PANEL(slv_data[sel_sa_no]);
+                        break;
+                    case kENUM_43_BRD_DA12CH:
+                        get_DA16A_PANEL(slv_data[sel_sa_no]);
+                        break;
+                    case kENUM_43_BRD_DA12CH_B:
+                        get_DA16B_PANEL(slv_data[sel_sa_no]);
+                        break;
+                    case kENUM_43_BRD_I032IO:
+                        get_IO32A_PANEL(slv_data[sel_sa_no]);
+                        break;
+                }
+            }
+            catch (Exception exception_panel)
+            {
+                add_log(exception_panel.ToString() + "\n");
+                has_slv[sel_sa_no] = 0;
+                return;
             }
             slv_data[sel_sa_no].write_en = button4.Enabled;
             has_slv[sel_sa_no] = 1;

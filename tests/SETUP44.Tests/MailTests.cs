@@ -70,6 +70,9 @@ namespace SETUP44.Tests
                 Assert.Equal(500, w.Get<NumericUpDown>("numericUpDown1").Value);
                 Assert.Equal("ABCD", w.Get<TextBox>("textBox4").Text);
                 Assert.Equal(3, w.Get<ComboBox>("comboBox2").SelectedIndex);
+                w.Get<TextBox>("textBox4").Text = "G";
+                w.Click("button4");
+                Assert.Contains("Write SA=2 failed", w.Log);
 
                 w.Choose(6);
                 w.Get<ComboBox>("comboBox8").SelectedIndex = 4;
@@ -96,6 +99,11 @@ namespace SETUP44.Tests
                 Assert.Equal(99, w.Get<NumericUpDown>("numericUpDown7").Value);
                 w.Click("button3");
                 Assert.Equal(10, w.Get<NumericUpDown>("numericUpDown7").Value);
+                w.Get<TextBox>("textBox2").Text = "G";
+                w.Choose(2);
+                Assert.Equal(new[] { w.Get<TabPage>("tabPage2") }, w.Get<TabControl>("tabControl1").TabPages.Cast<TabPage>());
+                w.Choose(1);
+                Assert.Equal("1234", w.Get<TextBox>("textBox2").Text);
             }
         }
 

@@ -49,6 +49,10 @@ namespace SETUP44.Tests
                     w.Get<TextBox>(pair[2]).Text = "1F";
                     w.Get<RadioButton>(pair[0]).Checked = true;
                     Assert.Equal("31", w.Get<TextBox>(pair[2]).Text);
+                    w.Get<RadioButton>(pair[1]).Checked = true;
+                    w.Get<TextBox>(pair[2]).Text = "G";
+                    w.Get<RadioButton>(pair[0]).Checked = true;
+                    Assert.Equal("G", w.Get<TextBox>(pair[2]).Text);
                 }
             }
         }
