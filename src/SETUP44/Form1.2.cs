@@ -234,7 +234,7 @@ namespace SETUP44
 		
 		/// <summary>
 		/// The root Board element wraps the writer picked by dsp_brd_type 0 to 5; any other value
-		/// writes an empty Board. Errors are logged and not rethrown.
+		/// writes an empty Board. Errors are logged and not rethrown, and the file is closed.
 		/// </summary>
 		public void save_file( string input_filename )
 		{
@@ -277,6 +277,10 @@ namespace SETUP44
 			catch( Exception exception_file_pass ){
 				file_open_stop = exception_file_pass;
 				add_log( file_open_stop.ToString() + "\n" );
+				if( xml_fp != null ){
+					// A writer that fails again while closing still lets go of the file.
+					try{ xml_fp.Close(); }catch{}
+				}
 			}
 		}
 

@@ -74,7 +74,7 @@ namespace SETUP44
         /// Polling loop for the link monitor. Only a cancellation request ends it. Setting e.Cancel
         /// lets the completion handler see that the worker was cancelled. The empty catch, widened
         /// by the attribute to corrupted-state exceptions, swallows every failure of a pass so the
-        /// next pass still runs.
+        /// next pass still runs, after the same 50 ms wait.
         /// </summary>
         [HandleProcessCorruptedStateExceptions]
         private void BackgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
@@ -91,11 +91,11 @@ namespace SETUP44
                     // Invoke blocks this worker until app_rfst has finished on the UI thread, so
                     // passes never overlap.
                     this.Invoke(app_rfst_del_ptr); /* Deligate method */
-                    Module1.Sleep(50u);
                 }
                 catch
                 {
                 }
+                Module1.Sleep(50u);
             } while (true);
         }
         #endregion
@@ -295,7 +295,7 @@ namespace SETUP44
             label19.ForeColor = co;
             decimal SA;
             SA = station_address_num.Value; 
-            add_log("Connect SA="+Convert.ToString(SA)+" OWN=1 "+bit_rate_combo.SelectedText+"\n"+"                   Connected\n");
+            add_log("Connect SA="+Convert.ToString(SA)+" OWN=1 "+bit_rate_combo.Text+"\n"+"                   Connected\n");
         }
         /// <summary>
         /// Resets all 64 slave slots. Setting slv_find to 0 makes set_slv_sel_com add no items
@@ -575,6 +575,7 @@ namespace SETUP44
                 ret = (float)(ret * 0.9);
                 font = set_font("Microsoft Sans Serif", ret, System.Drawing.FontStyle.Bold);
                 size = g.MeasureString(str, font);
+                font.Dispose();
                 if (ret < 8.0)
                 {
                     ret = 8.0f;
@@ -582,6 +583,7 @@ namespace SETUP44
                 }
             }
             while (size.Width >= componet_in.Width * 0.9);
+            g.Dispose();
 
             return ret; //戻り値を返します
         }
