@@ -278,8 +278,9 @@ namespace SETUP44
 				file_open_stop = exception_file_pass;
 				add_log( file_open_stop.ToString() + "\n" );
 				if( xml_fp != null ){
-					// A writer that fails again while closing still lets go of the file.
-					try{ xml_fp.Close(); }catch{}
+					// The file is let go without ending the Board, so a failed save never reads as a
+					// whole one; a stream that fails again while closing still lets go of it.
+					try{ xml_fp.BaseStream.Close(); }catch{}
 				}
 			}
 		}
