@@ -6,7 +6,7 @@ using Xunit;
 
 namespace SETUP44.Tests
 {
-    public class BoardSettingTests
+    public class ModuleLoadExceptionTests
     {
         [Fact]
         public void ToStringShowsMissingPartsAsEmpty()
