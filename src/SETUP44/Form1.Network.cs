@@ -771,11 +771,11 @@ namespace SETUP44
             {
                 label144.Visible = false;
 
-                uint SA;
+                uint num;
                 try
                 {
-                    SA = Convert.ToUInt32(textBox6.Text, 16);
-                    textBox6.Text = SA.ToString();
+                    num = Convert.ToUInt32(textBox6.Text, 16);
+                    textBox6.Text = num.ToString();
                 }
                 catch (Exception)
                 {

@@ -11,7 +11,7 @@ namespace SETUP44
 	/// </summary>
 	public unsafe partial class Form1 : System.Windows.Forms.Form
 	{
-		public void set_trg_adr( System.Windows.Forms.ComboBox set_combo, UInt32 tmp_uint )
+		public void set_trg_msk( System.Windows.Forms.ComboBox set_combo, UInt32 tmp_uint )
 		{
 			// The subtraction is unsigned, so 0 wraps to 0xFFFFFFFF and matches no case. Only 1,
 			// 2, 4 and 8 select items 0 to 3, the reverse of get_trg_msk; 3, 5, 6, 7 and anything
@@ -40,12 +40,12 @@ namespace SETUP44
 			}
 		}
 
-		public void set_trg_adr( System.Windows.Forms.TextBox num_up_down, System.Windows.Forms.RadioButton hex_but, UInt32 tmp_uint )
+		public void set_trg_adr( System.Windows.Forms.TextBox text_box, System.Windows.Forms.RadioButton dec_but, UInt32 tmp_uint )
 		{
-			if( hex_but.Checked == true ){
-				num_up_down.Text = tmp_uint.ToString();
+			if( dec_but.Checked == true ){
+				text_box.Text = tmp_uint.ToString();
 			}else{
-				num_up_down.Text = tmp_uint.ToString( "X" );
+				text_box.Text = tmp_uint.ToString( "X" );
 			}
 		}
 
@@ -158,11 +158,11 @@ namespace SETUP44
 		/// <summary>
 		/// Item n gives 2 to the power n+1, so item 2 gives 8. No selection gives 0.
 		/// </summary>
-		public UInt32 get_nuber_sam( System.Windows.Forms.ComboBox num_up_down )
+		public UInt32 get_nuber_sam( System.Windows.Forms.ComboBox set_combo )
 		{
 			UInt32 return_val = 0;
 
-			switch( num_up_down.SelectedIndex ){
+			switch( set_combo.SelectedIndex ){
 				case 0:
 					return_val = 2;
 				break;
@@ -184,27 +184,27 @@ namespace SETUP44
 		/// Reverse of set_trg_adr: the text is read in base 10 when dec_but is checked, else in
 		/// base 16.
 		/// </summary>
-		public UInt32 get_trg_adr( System.Windows.Forms.TextBox num_up_down, System.Windows.Forms.RadioButton dec_but )
+		public UInt32 get_trg_adr( System.Windows.Forms.TextBox text_box, System.Windows.Forms.RadioButton dec_but )
 		{
-			return( Convert.ToUInt32( num_up_down.Text, ( dec_but.Checked == true )? 10: 16 ) );
+			return( Convert.ToUInt32( text_box.Text, ( dec_but.Checked == true )? 10: 16 ) );
 		}
 
 		/// <summary>
-		/// 1 when hex_but is checked, else 0.
+		/// 1 when dec_but is checked, else 0.
 		/// </summary>
-		public int get_trg_adr_opt( System.Windows.Forms.RadioButton hex_but )
+		public int get_trg_adr_opt( System.Windows.Forms.RadioButton dec_but )
 		{
 			int return_val; 
 
-			return_val = ( hex_but.Checked == true )? ( int )1: ( int )0;
+			return_val = ( dec_but.Checked == true )? ( int )1: ( int )0;
 			return( return_val );
 		}
 
-		public int get_trg_data_opt( System.Windows.Forms.RadioButton hex_but )
+		public int get_trg_data_opt( System.Windows.Forms.RadioButton dec_but )
 		{
 			int return_val;
 			
-			return_val = ( hex_but.Checked == true )? ( int )1: ( int )0;
+			return_val = ( dec_but.Checked == true )? ( int )1: ( int )0;
 			return( return_val );
 		}
 

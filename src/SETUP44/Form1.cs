@@ -345,7 +345,7 @@ namespace SETUP44
             st_dat = (*(mail_buffer + 1 * 22));
             set_trg_adr(textBox1, radioButton1, st_dat);
 
-            set_trg_adr(comboBox7, ((uint)(*(mail_buffer + 1 * 23))));
+            set_trg_msk(comboBox7, ((uint)(*(mail_buffer + 1 * 23))));
         }
         /// <summary>
         /// Same bit map as set_AD12A_PANEL, applied to this panel's controls.
@@ -413,7 +413,7 @@ namespace SETUP44
             st_dat = (*(mail_buffer + 1 * 22));
             set_trg_adr(textBox3, radioButton13, st_dat);
 
-            set_trg_adr(comboBox2, ((uint)(*(mail_buffer + 1 * 23))));
+            set_trg_msk(comboBox2, ((uint)(*(mail_buffer + 1 * 23))));
 
  
         }
@@ -724,7 +724,7 @@ namespace SETUP44
             set_trg_adr(textBox2, radioButton3, slv_dat_ptr.trg_addr_set);
             set_trg_data_set((byte)slv_dat_ptr.trg_data_opt, radioButton1, radioButton2);
             set_trg_adr(textBox1, radioButton1, slv_dat_ptr.trg_data_set);
-            set_trg_adr(comboBox7, slv_dat_ptr.trg_msk);
+            set_trg_msk(comboBox7, slv_dat_ptr.trg_msk);
         }
         public void set_AD16A_PANEL(AD12A_DATA slv_dat_ptr)
         {
@@ -743,7 +743,7 @@ namespace SETUP44
             set_trg_adr(textBox4, radioButton15, slv_dat_ptr.trg_addr_set);
             set_trg_data_set((byte)slv_dat_ptr.trg_data_opt, radioButton13, radioButton14);
             set_trg_adr(textBox3, radioButton13, slv_dat_ptr.trg_data_set);
-            set_trg_adr(comboBox2, slv_dat_ptr.trg_msk);
+            set_trg_msk(comboBox2, slv_dat_ptr.trg_msk);
         }
         public void set_AD16B_PANEL(AD12A_DATA slv_dat_ptr)
         {
@@ -796,11 +796,11 @@ namespace SETUP44
         //----------------
         // ***** polse
         //----------------
-        public void set_pol_sel_sts(int dinv_sts_in, CheckBox bi_check , CheckBox u_check)
+        public void set_pol_sel_sts(int pol_sel_sts_in, CheckBox bi_check , CheckBox u_check)
         {
             // Exactly one box of the pair ends up checked: nonzero checks bi_check and zero checks
             // u_check.
-            if (dinv_sts_in != 0)
+            if (pol_sel_sts_in != 0)
             {
                 bi_check.Checked = true;
                 u_check.Checked = false;
@@ -983,7 +983,7 @@ namespace SETUP44
         //------------------------------------------
         // ***** comboBoxcontrol
         //------------------------------------------
-        public void set_nuber_sam(ComboBox num_up_down, uint value)
+        public void set_nuber_sam(ComboBox set_combo, uint value)
         {
             // Reverses the sample-count byte written by the send methods: 2, 4, 8 and 16 select
             // indexes 0 to 3. For example, a byte of 8 gives dt = 6 and selects index 2. Any other
@@ -995,19 +995,19 @@ namespace SETUP44
             switch (dt)
             {
                 case 0:
-                    num_up_down.SelectedIndex = 0;
+                    set_combo.SelectedIndex = 0;
                     break;
                 case 1:
                     break;
                 case 2:
-                    num_up_down.SelectedIndex = 1;
+                    set_combo.SelectedIndex = 1;
                     break;
                 case 3:
                 case 4:
                 case 5:
                     break;
                 case 6:
-                    num_up_down.SelectedIndex = 2;
+                    set_combo.SelectedIndex = 2;
                     break;
                 case 7:
                 case 8:
@@ -1018,7 +1018,7 @@ namespace SETUP44
                 case 13:
                     break;
                 case 14:
-                    num_up_down.SelectedIndex = 3;
+                    set_combo.SelectedIndex = 3;
                     break;
 
             }
