@@ -309,7 +309,7 @@ namespace SETUP44
             {
                 has_slv[loc] = 0;
                 slv_sa[loc] = 0;
-                slv_type[loc] = 6;
+                slv_type[loc] = kENUM_43_BRD_UNKNOW;
             }
             slv_find = 0;
             set_slv_sel_com();

@@ -248,22 +248,22 @@ namespace SETUP44
 				xml_fp.WriteStartDocument();
 				xml_fp.WriteStartElement( "Board" );
 				switch( dsp_brd_type ){
-					case 0:	// AD12A
+					case kENUM_43_BRD_AD12CH:	// AD12A
 						save_AD12A( xml_fp );
 					break;
-					case 1:	// AD16A
+					case kENUM_43_BRD_AD16CH:	// AD16A
 						save_AD16A( xml_fp );
 					break;
-					case 2:	// AD16B
+					case kENUM_43_BRD_AD16CH_B:	// AD16B
 						save_AD16B( xml_fp );
 					break;
-					case 3:	// DA16A
+					case kENUM_43_BRD_DA12CH:	// DA16A
 						save_DA16A( xml_fp );
 					break;
-					case 4:	// DA16B
+					case kENUM_43_BRD_DA12CH_B:	// DA16B
 						save_DA16B( xml_fp );
 					break;
-					case 5:	// IO32A
+					case kENUM_43_BRD_I032IO:	// IO32A
 						save_IO32A( xml_fp );
 					break;
 				}
@@ -472,27 +472,27 @@ namespace SETUP44
 			switch( asn ){
 				case 0:
 					// AD12A
-					curnt_mky = 0;
+					curnt_mky = kENUM_43_BRD_AD12CH;
 				break;
 				case 1:
 					// AD16A
-					curnt_mky = 1;
+					curnt_mky = kENUM_43_BRD_AD16CH;
 				break;
 				case 2:
 					// AD16B
-					curnt_mky = 2;
+					curnt_mky = kENUM_43_BRD_AD16CH_B;
 				break;
 				case 3:
 					// DA16A
-					curnt_mky = 3;
+					curnt_mky = kENUM_43_BRD_DA12CH;
 				break;
 				case 4:	
 					// IO32A
-					curnt_mky = 5;
+					curnt_mky = kENUM_43_BRD_I032IO;
 				break;
 				case 5:
 					// DA16B 
-					curnt_mky = 4;
+					curnt_mky = kENUM_43_BRD_DA12CH_B;
 				break;
 			}
 			return_mky = curnt_mky;
