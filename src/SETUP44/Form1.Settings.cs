@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
-using System.Net.Sockets;
 
 namespace SETUP44
 {
@@ -16,7 +15,7 @@ namespace SETUP44
 			// The subtraction is unsigned, so 0 wraps to 0xFFFFFFFF and matches no case. Only 1,
 			// 2, 4 and 8 select items 0 to 3, the reverse of get_trg_msk; 3, 5, 6, 7 and anything
 			// else leave the selection as it was.
-			switch( ( UInt32 )( tmp_uint - 1 )){
+			switch( tmp_uint - 1 ){
 				case 0:	//B1
 					set_combo.SelectedIndex = 0;
 				break;
@@ -54,9 +53,7 @@ namespace SETUP44
 		/// </summary>
 		public int get_pol_sel_sts( System.Windows.Forms.CheckBox bi_check, System.Windows.Forms.CheckBox u_check )
 		{
-			int return_val;
-			return_val = ( bi_check.Checked == true )? ( int )1: ( int )0;
-			return( return_val );
+			return( ( bi_check.Checked == true )? 1: 0 );
 		}
 		
 		/// <summary>
@@ -106,9 +103,7 @@ namespace SETUP44
 									System.Windows.Forms.CheckBox op_ch, 
 									System.Windows.Forms.GroupBox set_gr )
 		{
-			int return_val;
-			return_val = ( set_ch.Checked == true )? ( int )1: ( int )0;
-			return( return_val );
+			return( ( set_ch.Checked == true )? 1: 0 );
 		}
 
 		/// <summary>
@@ -116,30 +111,22 @@ namespace SETUP44
 		/// </summary>
 		public Byte get_pc_set( System.Windows.Forms.RadioButton pc_ch, System.Windows.Forms.RadioButton no_ch )
 		{
-			Byte return_val;
-			return_val = ( pc_ch.Checked == true )? ( Byte )1: ( Byte )0;
-			return( return_val );
+			return( ( pc_ch.Checked == true )? ( Byte )1: ( Byte )0 );
 		}
 
 		public Byte get_trg_sel_set( System.Windows.Forms.RadioButton trg_ch, System.Windows.Forms.RadioButton no_ch )
 		{
-			Byte return_val;
-			return_val = ( trg_ch.Checked == true )? ( Byte )1: ( Byte )0;
-			return( return_val );
+			return( ( trg_ch.Checked == true )? ( Byte )1: ( Byte )0 );
 		}
 
 		public Byte get_trg_data_set( System.Windows.Forms.RadioButton trg_dat, System.Windows.Forms.RadioButton no_trg )
 		{
-			Byte return_val;
-			return_val = ( trg_dat.Checked == true )? ( Byte )1: ( Byte )0;
-			return( return_val );
+			return( ( trg_dat.Checked == true )? ( Byte )1: ( Byte )0 );
 		}
 
 		public Byte get_trg_addr_set( System.Windows.Forms.RadioButton trg_adr, System.Windows.Forms.RadioButton no_trg )
 		{
-			Byte return_val;
-			return_val = ( trg_adr.Checked == true )? ( Byte )1: ( Byte )0;
-			return( return_val );
+			return( ( trg_adr.Checked == true )? ( Byte )1: ( Byte )0 );
 		}
 
 		/// <summary>
@@ -147,12 +134,7 @@ namespace SETUP44
 		/// </summary>
 		public UInt32 get_time_period( System.Windows.Forms.NumericUpDown num_up_down )
 		{
-			uint return_val;
-			UInt32 tmp_uint;
-			
-			tmp_uint = ( UInt32 )num_up_down.Value;
-			return_val = tmp_uint;
-			return( return_val );
+			return( ( UInt32 )num_up_down.Value );
 		}
 		
 		/// <summary>
@@ -194,18 +176,12 @@ namespace SETUP44
 		/// </summary>
 		public int get_trg_adr_opt( System.Windows.Forms.RadioButton dec_but )
 		{
-			int return_val; 
-
-			return_val = ( dec_but.Checked == true )? ( int )1: ( int )0;
-			return( return_val );
+			return( ( dec_but.Checked == true )? 1: 0 );
 		}
 
 		public int get_trg_data_opt( System.Windows.Forms.RadioButton dec_but )
 		{
-			int return_val;
-			
-			return_val = ( dec_but.Checked == true )? ( int )1: ( int )0;
-			return( return_val );
+			return( ( dec_but.Checked == true )? 1: 0 );
 		}
 
 		/// <summary>
@@ -239,7 +215,6 @@ namespace SETUP44
 		public void save_file( string input_filename )
 		{
 			XmlTextWriter xml_fp = null;
-			Exception file_open_stop = null;
 
 			try
 			{
@@ -275,8 +250,7 @@ namespace SETUP44
 				add_log( "Save complete\n" );
 			}
 			catch( Exception exception_file_pass ){
-				file_open_stop = exception_file_pass;
-				add_log( file_open_stop.ToString() + "\n" );
+				add_log( exception_file_pass.ToString() + "\n" );
 				if( xml_fp != null ){
 					// The file is let go without ending the Board, so a failed save never reads as a
 					// whole one; a stream that fails again while closing still lets go of it.
@@ -413,10 +387,10 @@ namespace SETUP44
 				slv_dat_ptr.do_clr_sts = ( ( Convert.ToBoolean( Convert.ToUInt16( el_text ) ) ) == true )? 1: 0;
 			}
 			else if( string.Compare( "Period", el_name ) == 0 ){
-				slv_dat_ptr.time_period = ( UInt32 )Convert.ToUInt32( el_text );
+				slv_dat_ptr.time_period = Convert.ToUInt32( el_text );
 			}
 			else if( string.Compare( "NumSam", el_name ) == 0 ){
-				slv_dat_ptr.number_sam = ( UInt32 )Convert.ToUInt32( el_text );
+				slv_dat_ptr.number_sam = Convert.ToUInt32( el_text );
 			}
 			else if( string.Compare( "TrgAdr", el_name ) == 0 ){
 				slv_dat_ptr.trg_addr_set = Convert.ToUInt16( el_text );
@@ -425,7 +399,7 @@ namespace SETUP44
 				slv_dat_ptr.trg_data_set = ( Byte )Convert.ToUInt16( el_text );
 			}
 			else if( string.Compare( "TrgMsk", el_name ) == 0 ){
-				slv_dat_ptr.trg_msk = ( UInt32 )Convert.ToUInt32( el_text );
+				slv_dat_ptr.trg_msk = Convert.ToUInt32( el_text );
 			}
 			else if( string.Compare( "PolSel", el_name ) == 0 ){
 				slv_dat_ptr.pc_sel = ( ( Convert.ToBoolean( Convert.ToUInt16( el_text ) ) ) == true )? 1: 0;
@@ -466,7 +440,6 @@ namespace SETUP44
 		/// </summary>
 		public Byte get_current_mky() {
 			Byte curnt_mky = 0xFF;
-			Byte return_mky;
 			Byte asn = ( Byte )( tabControl1.SelectedIndex );
 
 			switch( asn ){
@@ -495,9 +468,7 @@ namespace SETUP44
 					curnt_mky = kENUM_43_BRD_DA12CH_B;
 				break;
 			}
-			return_mky = curnt_mky;
-
-			return( return_mky );
+			return( curnt_mky );
 		}
 
 		/// <summary>
@@ -507,15 +478,12 @@ namespace SETUP44
 		{
 			Color back_in_color = Color.PowderBlue;
 			Color back_out_color = Color.Linen;
-			ushort tmp;
 			
 			if( is_in != 0 ){
-				tmp = dio_no;
-				label_in.Text = "DI "+ tmp;
+				label_in.Text = "DI "+ dio_no;
 				label_in.BackColor = back_in_color;
 			}else{
-				tmp = dio_no;
-				label_in.Text = "DO "+ tmp;
+				label_in.Text = "DO "+ dio_no;
 				label_in.BackColor = back_out_color;
 			}
 		}
@@ -528,22 +496,14 @@ namespace SETUP44
 		/// </summary>
 		public void IO32_A_io_set( ushort io_set_in, ushort io_swap )
 		{
-			int tp3, tp4, tp5;
-			ushort tmp;     
-			
-			tp3 = io_set_in & 0x01;
-			label151.Text = "IOS0 = " + tp3;
+			label151.Text = "IOS0 = " + ( io_set_in & 0x01 );
 			// Shifted but not masked, so this equals bit 1 only while io_set_in is 0 to 3.
-			tp4 = io_set_in >> 1;
-			label146.Text = "IOS1 = " + tp4;
-			
-			tmp = io_swap;
-			label145.Text = "IOSWAP = " + tmp;
+			label146.Text = "IOS1 = " + ( io_set_in >> 1 );
+			label145.Text = "IOSWAP = " + io_swap;
 
 			if( io_swap > 0 ){
 				for( int loop_3 = 0; loop_3 < 32; loop_3++ ){
-					tp5 = io_set_in;
-					switch( tp5 ){
+					switch( io_set_in ){
 						case 1:
 							if( loop_3 < 24 ) {
 								label_set( dio_label[loop_3], ( ushort )loop_3, 1 );
@@ -575,8 +535,7 @@ namespace SETUP44
 				}
 			}else {
 				for( int loop_3 = 0; loop_3 < 32; loop_3++ ){
-					tp5 = io_set_in;
-					switch( tp5 ){
+					switch( io_set_in ){
 						case 1:
 							if( loop_3 < 24 ) {
 								label_set( dio_label[loop_3], ( ushort )loop_3, 0 );
