@@ -249,7 +249,6 @@ namespace SETUP44
         /// </summary>
         private void updt_disp()
         {
-            uint SA = (uint)station_address_num.Value;
             if (updt_MFR() != 0)
             {
                 updt_mber_strt_case();
@@ -291,11 +290,8 @@ namespace SETUP44
 
             label19.Text = "RUN";
             label89.Text = "‟ステーションアドレス”から設定するデバイスを選択してください。";
-            Color co = Color.Green;
-            label19.ForeColor = co;
-            decimal SA;
-            SA = station_address_num.Value; 
-            add_log("Connect SA="+Convert.ToString(SA)+" OWN=1 "+bit_rate_combo.Text+"\n"+"                   Connected\n");
+            label19.ForeColor = Color.Green;
+            add_log("Connect SA="+Convert.ToString(station_address_num.Value)+" OWN=1 "+bit_rate_combo.Text+"\n"+"                   Connected\n");
         }
         /// <summary>
         /// Resets all 64 slave slots. Setting slv_find to 0 makes set_slv_sel_com add no items
@@ -303,9 +299,7 @@ namespace SETUP44
         /// </summary>
         private void disp_disconn_case()
         {
-            int loc = 0;
-
-            for (loc = 0; loc < 64; loc++)
+            for (int loc = 0; loc < 64; loc++)
             {
                 has_slv[loc] = 0;
                 slv_sa[loc] = 0;
@@ -327,8 +321,7 @@ namespace SETUP44
 
             label19.Text = "STOP";
             label89.Text = "通信停止中です。スレーブを接続して、接続ボタンをクリックしてください。";
-            Color co = Color.Red;
-            label19.ForeColor = co;
+            label19.ForeColor = Color.Red;
             comboBox3.Text = "";
             sel_sa_no = 0;
         }
@@ -338,13 +331,11 @@ namespace SETUP44
         private void net_conn()
         {
             int ret;
-            decimal work;
             const int kFALSE = 0;
             const int kTRUE = 1;
             int bln_loop = kTRUE;
             if (bln_loop != kFALSE)
             {
-                int tims = 0;
                 //初期化
                 if (mky_43_ctrl_obj.hndl_is_null() != 0)
                 {
@@ -358,8 +349,7 @@ namespace SETUP44
                 }
                 mky_43_ctrl_obj.init_reg();
                 // SA INPUT
-                work = station_address_num.Value;
-                sel_SA_NO = (uint)work;
+                sel_SA_NO = (uint)station_address_num.Value;
                 // baud rate
                 baud_rate = (uint)bit_rate_combo.SelectedIndex;
                 //MSC
@@ -548,8 +538,7 @@ namespace SETUP44
         /// <returns>生成されたFontオブジェクト</returns>
         private System.Drawing.Font set_font(string font_name, float font_size, System.Drawing.FontStyle font_style)
         {
-            System.Drawing.Font ret = new System.Drawing.Font(font_name, font_size, font_style, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            return ret;
+            return new System.Drawing.Font(font_name, font_size, font_style, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 
         }
         /// <summary>
@@ -560,21 +549,17 @@ namespace SETUP44
         private float componet_resize(System.Windows.Forms.Control componet_in)
         {
             float ret;
-            System.Drawing.Graphics g = null;
-            string str = null;
+            System.Drawing.Graphics g = CreateGraphics();
             System.Drawing.Font font = null;
-            g = CreateGraphics();
             // Graphics and font sizes here mix control pixels with font points. The ratios are
             // tuned to that mix.
             ret = (float)(componet_in.Height * 0.5);
-            str = componet_in.Text;
-            font = null;
             SizeF size = default(SizeF);
             do
             {
                 ret = (float)(ret * 0.9);
                 font = set_font("Microsoft Sans Serif", ret, System.Drawing.FontStyle.Bold);
-                size = g.MeasureString(str, font);
+                size = g.MeasureString(componet_in.Text, font);
                 font.Dispose();
                 if (ret < 8.0)
                 {
@@ -803,8 +788,6 @@ namespace SETUP44
         private void ComboBox8_SelectionChangeCommitted(object sender, EventArgs e)
         {
             decimal aa;
-            decimal aa2;
-            decimal aa3;
             decimal data1 = 1;
             decimal data2 = 2;
             decimal data3 = 4;
@@ -831,25 +814,22 @@ namespace SETUP44
                     puls = data5;
                     break;
             }
-            if (numericUpDown3.Value * puls < ((decimal)data5))
+            if (numericUpDown3.Value * puls < data5)
             {
                 this.label140.Text = "µs";
-                aa3 = (decimal)data6;
-                aa = numericUpDown3.Value * puls * aa3;
+                aa = numericUpDown3.Value * puls * data6;
                 this.label93.Text = aa.ToString();
             }
-            else if (numericUpDown3.Value * puls < ((decimal)data7))
+            else if (numericUpDown3.Value * puls < data7)
             {
                 this.label140.Text = "ms";
-                aa2 = (decimal)data5;
-                aa = numericUpDown3.Value * puls / aa2;
+                aa = numericUpDown3.Value * puls / data5;
                 this.label93.Text = aa.ToString();
             }
             else
             {
                 this.label140.Text = "s";
-                aa2 = (decimal)data7;
-                aa = numericUpDown3.Value * puls / aa2;
+                aa = numericUpDown3.Value * puls / data7;
                 this.label93.Text = aa.ToString();
             }
         }
@@ -862,8 +842,6 @@ namespace SETUP44
         private void NumericUpDown3_ValueChanged(object sender, EventArgs e)
         {
             decimal aa;
-            decimal aa2;
-            decimal aa3;
             decimal data1 = 1;
             decimal data2 = 2;
             decimal data3 = 4;
@@ -890,25 +868,22 @@ namespace SETUP44
                     puls = data5;
                     break;
             }
-            if (numericUpDown3.Value * puls < ((decimal)data5))
+            if (numericUpDown3.Value * puls < data5)
             {
                 this.label140.Text = "µs";
-                aa3 = (decimal)data6;
-                aa = numericUpDown3.Value * puls * aa3;
+                aa = numericUpDown3.Value * puls * data6;
                 this.label93.Text = aa.ToString();
             }
-            else if (numericUpDown3.Value * puls < ((decimal)data7))
+            else if (numericUpDown3.Value * puls < data7)
             {
                 this.label140.Text = "ms";
-                aa2 = (decimal)data5;
-                aa = numericUpDown3.Value * puls / aa2;
+                aa = numericUpDown3.Value * puls / data5;
                 this.label93.Text = aa.ToString();
             }
             else
             {
                 this.label140.Text = "s";
-                aa2 = (decimal)data7;
-                aa = numericUpDown3.Value * puls / aa2;
+                aa = numericUpDown3.Value * puls / data7;
                 this.label93.Text = aa.ToString();
             }
         }
@@ -930,12 +905,8 @@ namespace SETUP44
         /// </summary>
         private void numericUpDown7_Leave(object sender, EventArgs e)
         {
-            NumericUpDown neg = null;
-            neg = null;
-            neg = (NumericUpDown)sender;
-            decimal ad5;
-            ad5 = neg.Value;
-            neg.Text = ad5.ToString();
+            NumericUpDown neg = (NumericUpDown)sender;
+            neg.Text = neg.Value.ToString();
         }
         private void comboBox1_Leave(object sender, EventArgs e)
         {
@@ -950,25 +921,16 @@ namespace SETUP44
         private void saveToolStripMenuItem_Click(object sender, EventArgs e)
         {
             //OpenFileDialogクラスのインスタンスを作成
-            OpenFileDialog ofdlg = null;
-            String fpath = null;
-            ofdlg = null;
-            fpath = null;
-            ofdlg = new OpenFileDialog();
+            OpenFileDialog ofdlg = new OpenFileDialog();
             ofdlg.CheckFileExists = false;
             if (ofdlg.ShowDialog() == DialogResult.OK)
             {
-                fpath = ofdlg.FileName;
-                save_file(fpath);
+                save_file(ofdlg.FileName);
             }
         }
         private void loadToolStripMenuItem_Click(object sender, EventArgs e)
         {//OpenFileDialogクラスのインスタンスを作成
-            OpenFileDialog ofdlg = null;
-            String fpath = null;
-            ofdlg = null;
-            fpath = null;
-            ofdlg = new OpenFileDialog();
+            OpenFileDialog ofdlg = new OpenFileDialog();
 
             // With CheckFileExists false, a path to a file that does not exist still reaches
             // load_file.
@@ -976,8 +938,7 @@ namespace SETUP44
             //ダイアログを表示する
             if (ofdlg.ShowDialog() == DialogResult.OK)
             {
-                fpath = ofdlg.FileName;
-                load_file(fpath);
+                load_file(ofdlg.FileName);
             }
         }
         /// <summary>
