@@ -1,9 +1,6 @@
 using System;
-using System.Windows.Forms;
 using System.Runtime.Serialization;
 using System.Security;
-using System.Security.Permissions;
-using System.Runtime.ExceptionServices;
 namespace CrtImplementationDetails
 {
     /// <summary>
@@ -48,10 +45,7 @@ namespace CrtImplementationDetails
         /// </summary>
         protected ModuleLoadExceptionHandlerException(SerializationInfo info, StreamingContext context) : base(info, context)
         {
-            string info1;
-            Type type = typeof(System.Exception);
-            info1 = "NestedException";
-            this.NestedException = (System.Exception)info.GetValue(info1, type);
+            this.NestedException = (System.Exception)info.GetValue("NestedException", typeof(System.Exception));
         }
         private Exception nestedException;
 
@@ -73,59 +67,34 @@ namespace CrtImplementationDetails
         /// </summary>
         public override string ToString()
         {
-            object[] objArray;
-            string str1;
-            string str2;
+            string nested;
+            string inner;
             if (this.InnerException != null)
             {
-                str2 = this.InnerException.ToString();
+                inner = this.InnerException.ToString();
             }
             else
             {
-                str2 = string.Empty;
+                inner = string.Empty;
             }
             if (this.NestedException != null)
             {
-                str1 = this.NestedException.ToString();
+                nested = this.NestedException.ToString();
             }
             else
             {
-                str1 = string.Empty;
+                nested = string.Empty;
             }
-            objArray = new object[4];
-            string str3;
-            string str4;
-            string str5;
-            Type ty = this.GetType();
-            objArray[0] = ty;
+            string message;
             if (this.Message != null)
             {
-                str5 = this.Message;
+                message = this.Message;
             }
             else
             {
-                str5 = string.Empty;
+                message = string.Empty;
             }
-            objArray[1] = str5;
-            if (str2 != null)
-            {
-                str4 = str2;
-            }
-            else
-            {
-                str4 = string.Empty;
-            }
-            objArray[2] = str4;
-            if (str1 != null)
-            {
-                str3 = str1;
-            }
-            else
-            {
-                str3 = string.Empty;
-            }
-            objArray[3] = str3;
-            return string.Format(formatString, objArray);
+            return string.Format(formatString, this.GetType(), message, inner ?? string.Empty, nested ?? string.Empty);
         }
 
         /// <summary>
@@ -136,10 +105,7 @@ namespace CrtImplementationDetails
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
             base.GetObjectData(info, context);
-            System.Exception info1;
-            System.Type ty = typeof(System.Exception);
-            info1 = this.NestedException;
-            info.AddValue("NestedException", (object)info1, ty);
+            info.AddValue("NestedException", this.NestedException, typeof(System.Exception));
         }
     }
 }
