@@ -333,13 +333,13 @@ namespace SETUP44
             // these are bytes 16 and 17, the period that the send method writes low byte first.
             // The buffer must therefore reach at least byte 19.
             st_ptr = (uint*)(mail_buffer + 1 * 16);
-            set_time_period(numericUpDown7, ((uint)((*(int*)st_ptr) & 0x0000FFFF)));
+            set_time_period(numericUpDown7, (*st_ptr & 0x0000FFFF));
             set_nuber_sam(comboBox4, (*(mail_buffer + 1 * 19)));
 
             // This is the same four-byte read over bytes 20 to 23. Only bytes 20 and 21 survive
             // the mask, so the loaded trigger address is at most 0xFFFF.
             st_ptr = (uint*)(mail_buffer + 1 * 20);
-            st_dat = ((uint)(*(int*)st_ptr) & 0x0000FFFF);
+            st_dat = (*st_ptr & 0x0000FFFF);
             set_trg_adr(textBox2, radioButton3, st_dat);
 
             st_dat = (*(mail_buffer + 1 * 22));
@@ -403,11 +403,11 @@ namespace SETUP44
 
 
             st_ptr = (uint*)(mail_buffer + 1 * 16);
-            set_time_period(numericUpDown1, ((uint)((*(int*)st_ptr) & 0x0000FFFF)));
+            set_time_period(numericUpDown1, (*st_ptr & 0x0000FFFF));
             set_nuber_sam(comboBox1, (*(mail_buffer + 1 * 19)));
 
             st_ptr = (uint*)(mail_buffer + 1 * 20);
-            st_dat = ((uint)(*(int*)st_ptr) & 0x0000FFFF);
+            st_dat = (*st_ptr & 0x0000FFFF);
             set_trg_adr(textBox4, radioButton15, st_dat);
 
             st_dat = (*(mail_buffer + 1 * 22));
@@ -467,12 +467,12 @@ namespace SETUP44
                 set_do_clr_sts(0, checkBox54, checkBox55);
 
             st_ptr = (uint*)(mail_buffer + 1 * 16);
-            set_time_period(numericUpDown2, ((uint)((*(int*)st_ptr) & 0x0000FFFF)));
+            set_time_period(numericUpDown2, (*st_ptr & 0x0000FFFF));
             
             set_nuber_sam(comboBox6, (*(mail_buffer + 1 * 19)));
 
             st_ptr = (uint*)(mail_buffer + 1 * 20);
-            st_dat = ((uint)(*(int*)st_ptr) & 0x0000FFFF);
+            st_dat = (*st_ptr & 0x0000FFFF);
             set_trg_adr(textBox6, radioButton23, st_dat);
 
             st_dat = (*(mail_buffer + 1 * 22));
@@ -673,10 +673,9 @@ namespace SETUP44
             slv_dat_ptr.pol_sel_sts = ((byte)ioset & 0x01);
             slv_dat_ptr.pc_set = (byte)(ioset>>1);
             slv_dat_ptr.dinv_sts = io_swap;
-            decimal r = numericUpDown3.Value;
             // The cast drops any fraction and throws OverflowException for values outside 0 to
             // 65535.
-            slv_dat_ptr.filter_int = (ushort)r;
+            slv_dat_ptr.filter_int = (ushort)numericUpDown3.Value;
             // There is no default case. For an index of -1 or above 4, filter_deg keeps the value
             // the record already had, and do_clr_sts below follows it.
             switch (comboBox8.SelectedIndex)
@@ -821,8 +820,7 @@ namespace SETUP44
         {
             // Values 0, 1 and 2 each check one box, and every other value checks dt_ch. All four
             // boxes are written each time, so exactly one stays checked.
-            int k = sam_sts_in;
-            switch (k)
+            switch (sam_sts_in)
             {
                 case 0:
                     cy_ch.Checked = true;
@@ -977,8 +975,7 @@ namespace SETUP44
             // NumericUpDown.Value throws ArgumentOutOfRangeException outside the control's Minimum
             // and Maximum. A received period beyond that range therefore stops the rest of the
             // panel load.
-            decimal dt = value;
-            num_up_down.Value = dt;
+            num_up_down.Value = value;
         }
         //------------------------------------------
         // ***** comboBoxcontrol
